@@ -3,14 +3,12 @@ using System.Collections.Generic;
 
 namespace WordWeb
 {
-    class Dictionary
+    partial class Dictionary
     {
         /// <summary>
         /// Keep words lowercase and sorted by the default string comparer; BinarySearch depends on
         /// both.
         /// </summary>
-        public string[] words;
-
         public bool IsWord(string test)
         {
             string temp = test.ToLower();

@@ -3494,6 +3494,10 @@ namespace WordWeb
         "zymase", "zymome", "zymose", "zythem",
         "zythum" };
 
+        /// <summary>
+        /// The number of words in the list, recorded by the constructor.
+        /// </summary>
+        public int length;
 
         /// <summary>
         /// The constructor only records the size of the list. Any code that picks a word should
