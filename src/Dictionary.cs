@@ -3446,7 +3446,7 @@ namespace WordWeb
         "yauper", "yaupon", "yautia",
         "yawing", "yawled", "yawned", "yawner", "yawped", "yawper",
         "yclept",
-        "yeaned", "year's", "yeared", "yearly", "yearns", "yearth",
+        "yeaned", "yeared", "yearly", "yearns", "year's", "yearth",
         "yeasts", "yeasty",
         "yelled", "yeller", "yellow", "yelped", "yelper",
         "yenite", "yenned", "yentas",

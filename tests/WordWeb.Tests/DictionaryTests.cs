@@ -15,6 +15,13 @@ namespace WordWeb.Tests
         }
 
         [Fact]
+        public void IsWordFindsEveryEntryOfTheList()
+        {
+            Dictionary d = new Dictionary();
+            Assert.Empty(System.Array.FindAll(d.words, w => !d.IsWord(w)));
+        }
+
+        [Fact]
         public void EntryStepsOnePositionThroughItsWordsUntilPastZ()
         {
             Entry e = new Entry();
