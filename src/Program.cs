@@ -14,7 +14,9 @@ namespace WordWeb
 			Form2 newForm2 = new Form2();
 			Form3 newForm3 = new Form3();
 
-			// Only Form3 runs the message loop; Form2 is created but never shown here.
+			// Form2 is shown beside Form3; only Form3 runs the message loop, so closing it ends the
+			// program.
+			newForm2.Show();
 			Application.Run(newForm3);
 		}
 	}
