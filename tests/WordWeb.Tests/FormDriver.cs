@@ -1,5 +1,9 @@
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// Mono's Windows Forms is not safe across threads, so the forms are driven one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace WordWeb.Tests
 {
