@@ -130,11 +130,11 @@ namespace WordWeb
                         output1.Text += ", ";
                         for (int j = 0; j < 6; j++)
                         {
-                            // This follows the same skip rule as the ladder search: the position
-                            // changed at the previous level is stepped over unless it is 5.
-                            if ((j == i) && (j != 5))
+                            // Each level steps over the positions changed before it, so no
+                            // position is changed twice.
+                            if (j == i)
                             {
-                                j++;
+                                continue;
                             }
                             second.Assign(first.word);
                             second.Init(j);
@@ -146,9 +146,9 @@ namespace WordWeb
                                     output2.Text += ", ";
                                     for (int k = 0; k < 6; k++)
                                     {
-                                        if ((k == j) && (k != 5))
+                                        if ((k == j) || (k == i))
                                         {
-                                            k++;
+                                            continue;
                                         }
                                         third.Assign(second.word);
                                         third.Init(k);
@@ -174,8 +174,11 @@ namespace WordWeb
             // The labels are appended to, not cleared, so a second Process adds to the previous
             // lists.
             output0.Text += textBox.Text;
-            inp.Assign(textBox.Text);
-            PrintWords();
+            if (textBox.Text.Length == 6)
+            {
+                inp.Assign(textBox.Text);
+                PrintWords();
+            }
         }
     }
 }

@@ -122,7 +122,7 @@ namespace WordWeb
         /// </summary>
         public void PrintWords3()
         {
-            Entry[] word = new Entry[6];
+            Entry[] word = { new Entry(), new Entry(), new Entry(), new Entry(), new Entry(), new Entry() };
             Entry word2 = new Entry();
             word[0].Assign(startBox.Text);
             for(int i=0; i<4; i++)
@@ -451,7 +451,7 @@ namespace WordWeb
         private void okButton_Click(object sender, EventArgs e)
         {
             // start and finish are set only for six-letter text. PrintWords reads both boxes
-            // directly and runs whatever their lengths.
+            // directly and runs only for a six-letter start word, as Entry takes six letters.
             if(startBox.Text.Length == 6)
             {
                 start.Assign(startBox.Text);
@@ -464,7 +464,10 @@ namespace WordWeb
             // Levels after the first try five positions, or six after a change at 5. With n
             // candidates per position, each extra level multiplies the work by about 5n. At n =
             // 10, pass 3 visits up to 60·50·50·50 = 7,500,000 words.
-            PrintWords();
+            if(startBox.Text.Length == 6)
+            {
+                PrintWords();
+            }
         }
 
         private void resetButton_Click(object sender, EventArgs e)

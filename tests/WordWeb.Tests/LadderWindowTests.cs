@@ -34,6 +34,29 @@ namespace WordWeb.Tests
         }
 
         [Fact]
+        public void ProcessWithAShortStartWordSearchesNothing()
+        {
+            using (Form3 form = new Form3())
+            {
+                form.Show();
+                Assert.Equal("Result: ", Process(form, "baker", "bakers"));
+            }
+        }
+
+        [Fact]
+        public void PrintWords3WritesAOneChangeChain()
+        {
+            using (Form3 form = new Form3())
+            {
+                form.Show();
+                FormDriver.Control<TextBox>(form, "startBox").Text = "bakers";
+                FormDriver.Control<TextBox>(form, "endBox").Text = "fakers";
+                form.PrintWords3();
+                Assert.StartsWith("Result: bakers -> fakers", FormDriver.Control<Label>(form, "output").Text);
+            }
+        }
+
+        [Fact]
         public void ResetClearsBothBoxesAndTheResult()
         {
             using (Form3 form = new Form3())
