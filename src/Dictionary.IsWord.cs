@@ -11,16 +11,7 @@ namespace WordWeb
         /// </summary>
         public bool IsWord(string test)
         {
-            string temp = test.ToLower();
-            int test2=Array.BinarySearch(words, temp);
-            if(test2>=0)
-            {
-                return true;
-            }
-            else
-            {
-                return false;
-            }
+            return Array.BinarySearch(words, test.ToLower()) >= 0;
         }
     }
 }

@@ -87,12 +87,8 @@ namespace WordWeb
 
         private void NextWord(bool IsFirst, int p)
         {
-            Entry next = new Entry();
-            next = inp;
-            if (next.Modify(IsFirst, p))
-            {
-
-            }
+            Entry next = inp;
+            next.Modify(IsFirst, p);
             output1.Text += next.word;
         }
         private void PrintWords2()

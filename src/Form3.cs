@@ -123,7 +123,7 @@ namespace WordWeb
         public void PrintWords3()
         {
             Entry[] word = { new Entry(), new Entry(), new Entry(), new Entry(), new Entry(), new Entry() };
-            Entry word2 = new Entry();
+            Entry word2;
             word[0].Assign(startBox.Text);
             for(int i=0; i<4; i++)
             {
