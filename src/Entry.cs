@@ -18,8 +18,7 @@ namespace WordWeb
 
 		public void Assign(string x)
 		{
-			char[] ch = new char[6];
-			ch = x.ToCharArray();
+			char[] ch = x.ToCharArray();
 
 			word = "";
 			// Assumes x has at least six characters; shorter input throws.
@@ -31,8 +30,7 @@ namespace WordWeb
 
 		public void Init(int place)
 		{
-			char[] ch = new char[6];
-			ch = this.word.ToCharArray();
+			char[] ch = this.word.ToCharArray();
 			// Setting 'a' then stepping back leaves the character before 'a', so the next Modify
 			// step lands on 'a' first.
 			ch[place] = 'a';
@@ -49,8 +47,7 @@ namespace WordWeb
 		{
 			Dictionary d = new Dictionary();
 
-			char[] ch = new char[6];
-			ch = this.word.ToCharArray();
+			char[] ch = this.word.ToCharArray();
 
 			do
 			{
@@ -62,9 +59,8 @@ namespace WordWeb
 					this.word = this.word + ch[i];
 				}
 
-				// Past 'z' (122) the position is exhausted; the word keeps the overflowed
-				// character.
-				if (ch[place] > 122)
+				// Past 'z' the position is exhausted; the word keeps the overflowed character.
+				if (ch[place] > 'z')
 					return false;
 			} while (d.IsWord(this.word) == false);
 
