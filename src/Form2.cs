@@ -87,9 +87,8 @@ namespace WordWeb
 
         private void NextWord(bool IsFirst, int p)
         {
-            Entry next = inp;
-            next.Modify(IsFirst, p);
-            output1.Text += next.word;
+            inp.Modify(IsFirst, p);
+            output1.Text += inp.word;
         }
         private void PrintWords2()
         {
